@@ -55,10 +55,10 @@ namespace HorizonCulling
 			// p
 			Point iH = new Point((int)fRadius,  0);
 			Point iP = new Point();
-			double iRotDeg = 45 * (Math.PI / 180);
+			double iRotRad = 45 * (Math.PI / 180);
 			// Rotates (r, 0) by 45°, giving an arbitrary surface point for the "p" label.
-			iP.X = (int)(iH.X * Math.Cos(iRotDeg) - iH.Y * Math.Sin(iRotDeg));
-			iP.Y = (int)(iH.X * Math.Sin(iRotDeg) + iH.Y * Math.Cos(iRotDeg));
+			iP.X = (int)(iH.X * Math.Cos(iRotRad) - iH.Y * Math.Sin(iRotRad));
+			iP.Y = (int)(iH.X * Math.Sin(iRotRad) + iH.Y * Math.Cos(iRotRad));
 			iP.X += fCircle.X;
 			iP.Y += fCircle.Y;
 
@@ -67,10 +67,10 @@ namespace HorizonCulling
 			e.Graphics.DrawString("p", Font, Brushes.Black, fCircle.X + (iP.X - fCircle.X) / 2 - 12, fCircle.Y + (iP.Y - fCircle.Y) / 2);
 
 			// r
-			iRotDeg = ( Math.Acos(fRadius / fHeight) - (Math.PI / 2) );
+			iRotRad = ( Math.Acos(fRadius / fHeight) - (Math.PI / 2) );
 			iH = new Point((int)fRadius,  0);
-			iP.X = (int)(iH.X * Math.Cos(iRotDeg) - iH.Y * Math.Sin(iRotDeg));
-			iP.Y = (int)(iH.X * Math.Sin(iRotDeg) + iH.Y * Math.Cos(iRotDeg));
+			iP.X = (int)(iH.X * Math.Cos(iRotRad) - iH.Y * Math.Sin(iRotRad));
+			iP.Y = (int)(iH.X * Math.Sin(iRotRad) + iH.Y * Math.Cos(iRotRad));
 			iP.X += fCircle.X;
 			iP.Y += fCircle.Y;
 			
@@ -96,8 +96,8 @@ namespace HorizonCulling
 			
 			// second ray of curvature
 			iH = new Point((int)fRadius,  0);
-			iP.X = (int)(iH.X * Math.Cos(iRotDeg) - iH.Y * Math.Sin(iRotDeg));
-			iP.Y = (int)(iH.X * Math.Sin(iRotDeg) + iH.Y * Math.Cos(iRotDeg));
+			iP.X = (int)(iH.X * Math.Cos(iRotRad) - iH.Y * Math.Sin(iRotRad));
+			iP.Y = (int)(iH.X * Math.Sin(iRotRad) + iH.Y * Math.Cos(iRotRad));
 			// Mirrors the tangent point across the vertical axis to get the left-hand horizon
 			// point.
 			iP.X = fCircle.X - iP.X;
